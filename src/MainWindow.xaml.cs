@@ -13,7 +13,7 @@ namespace WPF_Kolory
         public MainWindow()
         {
             InitializeComponent();
-            rectangle1.Fill = new SolidColorBrush(Color.FromArgb(255, 0, 0, 0));
+            rectangle1.Fill = new SolidColorBrush(Colors.Black);
         }
 
         private void slider1_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
